@@ -309,9 +309,20 @@ namespace ChipSelectionTool
         private void PaintQfnPackage(int pin_count)
         {
         }
+        /// <summary>
+        /// The pin requirement as the main program reads it: "pin:function" for each pin with a
+        /// function chosen, in pin order, joined with ","; "" when no pin has one.
+        /// </summary>
         public string CheckPinSelect()
         {
             string result = "";
+            foreach (ComboBox comboBox in PinSelect)
+            {
+                if (comboBox.Text != "")
+                {
+                    result = result + (result == "" ? "" : ",") + comboBox.Name + ":" + comboBox.Text;
+                }
+            }
             return result;
         }
 

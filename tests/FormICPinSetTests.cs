@@ -97,6 +97,20 @@ namespace ChipSelectionTool.Tests
         }
 
         [Fact]
+        public void CheckPinSelectListsChosenPinsInPinOrder()
+        {
+            using (var form = Open())
+            {
+                Choose(form, "QFN20");
+                form.PinSelect[3].SelectedIndex = 0;
+                Assert.Equal("", form.CheckPinSelect());
+                form.PinSelect[6].SelectedIndex = 2;
+                form.PinSelect[1].SelectedIndex = 1;
+                Assert.Equal("2:VCC,7:GND", form.CheckPinSelect());
+            }
+        }
+
+        [Fact]
         public void ClosingHidesAndKeepsTheChoices()
         {
             using (var form = Open())

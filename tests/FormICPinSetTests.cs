@@ -1,7 +1,5 @@
 using System.Linq;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using ChipSelectionTool;
 using Xunit;
 
 // The windows share one X display; one test at a time.

@@ -5,7 +5,6 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using ChipSelectionTool;
 using Xunit;
 
 namespace ChipSelectionTool.Tests

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Reflection;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
-using ChipSelectionTool;
 using Xunit;
 
 namespace ChipSelectionTool.Tests

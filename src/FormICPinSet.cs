@@ -69,6 +69,9 @@ namespace ChipSelectionTool
         /// </summary>
         private void PaintSopPackage(int pin_count)
         {
+            // Clear alone leaves the removed controls' handles alive; disposing removes them too.
+            while (this.panelICPinView.Controls.Count > 0)
+                this.panelICPinView.Controls[0].Dispose();
             this.panelICPinView.Controls.Clear();
             this.PinSelect.Clear();
 
@@ -163,6 +166,9 @@ namespace ChipSelectionTool
         /// </summary>
         private void PaintLqfpPackage(int pin_count)
         {
+            // Clear alone leaves the removed controls' handles alive; disposing removes them too.
+            while (this.panelICPinView.Controls.Count > 0)
+                this.panelICPinView.Controls[0].Dispose();
             this.panelICPinView.Controls.Clear();
             this.PinSelect.Clear();
 

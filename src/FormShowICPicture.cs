@@ -10,7 +10,7 @@ namespace ChipSelectionTool
     {
         /// <summary>
         /// Keyed by file name with extension. ReflashPicture appends ".png", and a name with no
-        /// matching file throws KeyNotFoundException.
+        /// matching file clears the picture.
         /// </summary>
         Dictionary<string, Image> IC_PictureIist = new Dictionary<string, Image>();
 
@@ -26,7 +26,11 @@ namespace ChipSelectionTool
                 this.pictureBoxICDisplay.Image = null;
             }
             else
-                this.pictureBoxICDisplay.Image = IC_PictureIist[ic_name + ".png"];
+            {
+                Image IC_Image;
+                IC_PictureIist.TryGetValue(ic_name + ".png", out IC_Image);
+                this.pictureBoxICDisplay.Image = IC_Image;
+            }
         }
 
         private void FormShowICPicture_Load(object sender, EventArgs e)

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -56,7 +55,7 @@ namespace ChipSelectionTool.Tests
         }
 
         [Fact]
-        public void ShowsThePictureOfANameAndClearsOnNull()
+        public void ShowsThePictureOfANameAndClearsOnNullOrAnUnknownName()
         {
             using (var form = Open())
             {
@@ -66,15 +65,9 @@ namespace ChipSelectionTool.Tests
                 Assert.Equal(new Size(7, 3), Display(form).Image.Size);
                 form.ReflashPicture(null);
                 Assert.Null(Display(form).Image);
-            }
-        }
-
-        [Fact]
-        public void AnUnknownNameThrows()
-        {
-            using (var form = Open())
-            {
-                Assert.Throws<KeyNotFoundException>(() => form.ReflashPicture("NOSUCHCHIP"));
+                form.ReflashPicture("TESTCHIP");
+                form.ReflashPicture("NOSUCHCHIP");
+                Assert.Null(Display(form).Image);
             }
         }
     }

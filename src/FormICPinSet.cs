@@ -69,10 +69,10 @@ namespace ChipSelectionTool
         /// </summary>
         private void PaintSopPackage(int pin_count)
         {
-            // Clear alone leaves the removed controls' handles alive; disposing removes them too.
+            // Disposing each control also removes it from the panel; Controls.Clear alone would
+            // leave the removed controls' handles alive.
             while (this.panelICPinView.Controls.Count > 0)
                 this.panelICPinView.Controls[0].Dispose();
-            this.panelICPinView.Controls.Clear();
             this.PinSelect.Clear();
 
             int sx = 100, sy = 100, w_chip = 300, w_com = 100, w = 30, h = 30;
@@ -166,10 +166,10 @@ namespace ChipSelectionTool
         /// </summary>
         private void PaintLqfpPackage(int pin_count)
         {
-            // Clear alone leaves the removed controls' handles alive; disposing removes them too.
+            // Disposing each control also removes it from the panel; Controls.Clear alone would
+            // leave the removed controls' handles alive.
             while (this.panelICPinView.Controls.Count > 0)
                 this.panelICPinView.Controls[0].Dispose();
-            this.panelICPinView.Controls.Clear();
             this.PinSelect.Clear();
 
             int sx = 200, sy = 200, w_com = 100, w = 30, h = 30;

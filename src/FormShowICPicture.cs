@@ -12,7 +12,7 @@ namespace ChipSelectionTool
         /// Keyed by file name with extension. ReflashPicture appends ".png", and a name with no
         /// matching file clears the picture.
         /// </summary>
-        Dictionary<string, Image> IC_PictureIist = new Dictionary<string, Image>();
+        Dictionary<string, Image> IC_PictureList = new Dictionary<string, Image>();
 
         public FormShowICPicture()
         {
@@ -28,7 +28,7 @@ namespace ChipSelectionTool
             else
             {
                 Image IC_Image;
-                IC_PictureIist.TryGetValue(ic_name + ".png", out IC_Image);
+                IC_PictureList.TryGetValue(ic_name + ".png", out IC_Image);
                 this.pictureBoxICDisplay.Image = IC_Image;
             }
         }
@@ -43,7 +43,7 @@ namespace ChipSelectionTool
                 // Image.FromFile keeps each file locked while its image lives. A file name
                 // repeated in two subfolders makes Add throw.
                 Image IC_Image = Image.FromFile(f.FullName);
-                IC_PictureIist.Add(f.Name, IC_Image);
+                IC_PictureList.Add(f.Name, IC_Image);
             }
         }
 

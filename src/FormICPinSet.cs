@@ -53,10 +53,10 @@ namespace ChipSelectionTool
         /// </summary>
         private void FormICPinSet_Load(object sender, EventArgs e)
         {
-            string[] pin_cnt = { "LQFP32", "LQFP44", "LQFP48", "LQFP64", "LQFP80", "QFN20", "QFN24", "QFN32", "QFN40", "SOP8", "SOP14", "SOP16", "SOP20", "SOP24", "SOP28"
+            string[] package_names = { "LQFP32", "LQFP44", "LQFP48", "LQFP64", "LQFP80", "QFN20", "QFN24", "QFN32", "QFN40", "SOP8", "SOP14", "SOP16", "SOP20", "SOP24", "SOP28"
                                     , "SSOP16", "SSOP20", "SSOP24", "SSOP28", "TSSOP16", "TSSOP20" };
 
-            foreach (string a in pin_cnt)
+            foreach (string a in package_names)
             {
                 comboBoxPackage.Items.Add(a);
             }

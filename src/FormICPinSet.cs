@@ -174,7 +174,7 @@ namespace ChipSelectionTool
 
             int sx = 200, sy = 200, w_com = 100, w = 30, h = 30;
 
-            int cnt1 = pin_count / 4;
+            int side_pin_count = pin_count / 4;
 
             int sy1 = sy;
             Color color = System.Drawing.Color.DimGray;
@@ -192,7 +192,7 @@ namespace ChipSelectionTool
 
 
             int cnt;
-            for (cnt = 0; cnt < cnt1; cnt++)
+            for (cnt = 0; cnt < side_pin_count; cnt++)
             {
                 Label label = new Label();
                 label.Text = (cnt + 1).ToString();
@@ -218,7 +218,7 @@ namespace ChipSelectionTool
             }
 
             sx = sx + w_com;
-            for (; cnt < cnt1 * 2; cnt++)
+            for (; cnt < side_pin_count * 2; cnt++)
             {
                 sx = sx + h;
                 Label label = new Label();
@@ -247,7 +247,7 @@ namespace ChipSelectionTool
                 this.PinSelect.Add(comboBox.comboBox);
             }
             sx = sx + 20;
-            for (; cnt < cnt1 * 3; cnt++)
+            for (; cnt < side_pin_count * 3; cnt++)
             {
                 // Step up before placing, so the first right-side pin shares the row of the last
                 // left-side pin.
@@ -276,7 +276,7 @@ namespace ChipSelectionTool
             }
             sx = sx + h;
             sy = sy - h;
-            for (; cnt < cnt1 * 4; cnt++)
+            for (; cnt < side_pin_count * 4; cnt++)
             {
                 sx = sx - h;
                 Label label = new Label();
@@ -307,8 +307,8 @@ namespace ChipSelectionTool
             // For LQFP32 (8 per side) the body starts at x 300, y 170 and is 290 by 295 px, behind
             // the bottom row's numbers at y 440.
             pictureBox.Location = new Point(sx - 50, sy);
-            pictureBox.Width = cnt1 * h + 50;
-            pictureBox.Height = cnt1 * h + 50 + 5;
+            pictureBox.Width = side_pin_count * h + 50;
+            pictureBox.Height = side_pin_count * h + 50 + 5;
             pictureBox.Parent = panelICPinView;
             pictureBox.BackColor = color;
         }

@@ -77,7 +77,6 @@ namespace ChipSelectionTool
 
             int sx = 100, sy = 100, w_chip = 300, w_com = 100, w = 30, h = 30;
 
-            int sy_init = sy;
             Color color = System.Drawing.Color.DimGray;
 
 
@@ -176,7 +175,6 @@ namespace ChipSelectionTool
 
             int side_pin_count = pin_count / 4;
 
-            int sy1 = sy;
             Color color = System.Drawing.Color.DimGray;
 
 

@@ -23,9 +23,8 @@ namespace ChipSelectionTool
             foreach (KeyValuePair<string, object> n1 in intput_data)
             {
                 x = 0;
-                Type t = n1.Value.GetType();
                 // Values of any other type draw nothing and only add the blank row below.
-                if (t.Name == "Dictionary`2")
+                if (n1.Value.GetType().Name == "Dictionary`2")
                 {
                     if (((Dictionary<string, object>)(n1.Value)).Count != 0)
                     {

@@ -98,7 +98,7 @@ namespace ChipSelectionTool
                 label.Text = (cnt + 1).ToString();
                 label.Parent = panelICPinView;
                 label.BackColor = color;
-                label.Width = 30;
+                label.Width = w;
                 label.Font = new Font("宋体", 15);
                 label.ForeColor = Color.Black;
                 label.Location = new Point(sx + w_com + 20, sy);
@@ -126,7 +126,7 @@ namespace ChipSelectionTool
                 label.Text = (cnt + 1).ToString();
                 label.Parent = panelICPinView;
                 label.BackColor = color;
-                label.Width = 30;
+                label.Width = w;
                 label.Font = new Font("宋体", 15);
                 label.ForeColor = Color.Black;
                 label.Location = new Point(sx + w_chip + w_com - 50, sy);
@@ -196,7 +196,7 @@ namespace ChipSelectionTool
                 label.Text = (cnt + 1).ToString();
                 label.Parent = panelICPinView;
                 label.BackColor = color;
-                label.Width = 30;
+                label.Width = w;
                 label.Font = new Font("宋体", 15);
                 label.ForeColor = Color.Black;
                 label.Location = new Point(sx + w_com + 10, sy);
@@ -223,7 +223,7 @@ namespace ChipSelectionTool
                 label.Text = (cnt + 1).ToString();
                 label.Parent = panelICPinView;
                 label.BackColor = color;
-                label.Width = 30;
+                label.Width = w;
                 label.Font = new Font("宋体", 15);
                 label.ForeColor = Color.Black;
                 label.Location = new Point(sx, sy);
@@ -241,7 +241,7 @@ namespace ChipSelectionTool
                     comboBox.comboBox.Items.Add(a);
                 }
                 comboBox.Parent = panelICPinView;
-                comboBox.Location = new Point(sx, sy + 30);
+                comboBox.Location = new Point(sx, sy + h);
                 this.PinSelect.Add(comboBox.comboBox);
             }
             sx = sx + 20;
@@ -254,7 +254,7 @@ namespace ChipSelectionTool
                 label.Text = (cnt + 1).ToString();
                 label.Parent = panelICPinView;
                 label.BackColor = color;
-                label.Width = 30;
+                label.Width = w;
                 label.Font = new Font("宋体", 15);
                 label.ForeColor = Color.Black;
                 label.Location = new Point(sx, sy);
@@ -281,7 +281,7 @@ namespace ChipSelectionTool
                 label.Text = (cnt + 1).ToString();
                 label.Parent = panelICPinView;
                 label.BackColor = color;
-                label.Width = 30;
+                label.Width = w;
                 label.Font = new Font("宋体", 15);
                 label.ForeColor = Color.Black;
                 label.Location = new Point(sx - 20, sy);

@@ -39,9 +39,9 @@ namespace ChipSelectionTool
                             label_1.Location = new Point(12 + x, 12 + y);
                             y = y + 25;
                             x = x + 120;
-                            foreach (object intput_data_A in (object[])(n2.Value))
+                            foreach (object item in (object[])(n2.Value))
                             {
-                                foreach (KeyValuePair<string, object> n3 in ((Dictionary<string, object>)(intput_data_A)))
+                                foreach (KeyValuePair<string, object> n3 in ((Dictionary<string, object>)(item)))
                                 {
                                     if (n3.Key == "title")
                                     {
